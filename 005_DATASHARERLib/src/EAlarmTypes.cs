@@ -1,0 +1,8 @@
+namespace DATASHARERLib {
+    public enum EAlarmTypes {
+        
+        dsalNone = 0,
+        
+        dsalFileIO = 1,
+    }
+}

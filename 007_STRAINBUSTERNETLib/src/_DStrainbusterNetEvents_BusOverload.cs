@@ -1,0 +1,7 @@
+namespace STRAINBUSTERNETLib
+{
+	using System.Runtime.InteropServices;
+
+	[ComVisible(false)]
+	public delegate void _DStrainbusterNetEvents_BusOverloadEventHandler();
+}
