@@ -155,4 +155,33 @@ namespace CA4AILib {
     ///</summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DCA4AIEvents_GetInfoFromDeviceCompleteEventHandler();
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("1C7E8044-85AB-4817-9E81-76D2D803A67D")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(CA4AIClass))]
+    public interface CA4AI : _DCA4AI, _DCA4AIEvents_Event {
+    }
+    
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DCA4AIEvents), typeof(_DCA4AIEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _DCA4AIEvents_Event {
+        event _DCA4AIEvents_NewMeasValueEventHandler NewMeasValue;
+        
+        event _DCA4AIEvents_NewPeakValueEventHandler NewPeakValue;
+        
+        event _DCA4AIEvents_NewTripStatusEventHandler NewTripStatus;
+        
+        event _DCA4AIEvents_UnitOfValueChangedEventHandler UnitOfValueChanged;
+        
+        event _DCA4AIEvents_MaximumValueChangedEventHandler MaximumValueChanged;
+        
+        event _DCA4AIEvents_NewChannelNameEventHandler NewChannelName;
+        
+        event _DCA4AIEvents_TareChangedEventHandler TareChanged;
+        
+        event _DCA4AIEvents_RangeUnitChangedEventHandler RangeUnitChanged;
+        
+        event _DCA4AIEvents_GetInfoFromDeviceCompleteEventHandler GetInfoFromDeviceComplete;
+    }
 }

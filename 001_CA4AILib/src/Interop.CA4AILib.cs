@@ -310,5 +310,23 @@ namespace CA4AILib {
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+
+        public virtual extern event _DCA4AIEvents_NewMeasValueEventHandler NewMeasValue;
+
+        public virtual extern event _DCA4AIEvents_NewPeakValueEventHandler NewPeakValue;
+
+        public virtual extern event _DCA4AIEvents_NewTripStatusEventHandler NewTripStatus;
+
+        public virtual extern event _DCA4AIEvents_UnitOfValueChangedEventHandler UnitOfValueChanged;
+
+        public virtual extern event _DCA4AIEvents_MaximumValueChangedEventHandler MaximumValueChanged;
+
+        public virtual extern event _DCA4AIEvents_NewChannelNameEventHandler NewChannelName;
+
+        public virtual extern event _DCA4AIEvents_TareChangedEventHandler TareChanged;
+
+        public virtual extern event _DCA4AIEvents_RangeUnitChangedEventHandler RangeUnitChanged;
+
+        public virtual extern event _DCA4AIEvents_GetInfoFromDeviceCompleteEventHandler GetInfoFromDeviceComplete;
     }
 }

@@ -1,0 +1,24 @@
+// Drives each library's events through the stand-in in stubs/, since the vendor's controls and
+// COM are not on this machine: one handler per library, the numbers given on the command line
+// fired as the device would report them, then Dispose.
+using System;
+using System.Globalization;
+using Stubs;
+
+class Program
+{
+    static void Main(string[] args)
+    {
+        double[] numbers = Array.ConvertAll(args, a => double.Parse(a, CultureInfo.InvariantCulture));
+
+        var ca4ai = new StubControl<CA4AILib._DCA4AIEvents_Event>();
+        ca4ai.Events.NewMeasValue += value => Print("CA4AILib NewMeasValue", value);
+        foreach (double n in numbers) ca4ai.Fire<CA4AILib._DCA4AIEvents>(s => s.NewMeasValue((float)n));
+        ((IDisposable)ca4ai.Events).Dispose();
+    }
+
+    static void Print(string received, object value)
+    {
+        Console.WriteLine(string.Format(CultureInfo.InvariantCulture, "{0}: {1}", received, value));
+    }
+}

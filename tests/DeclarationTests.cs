@@ -1,0 +1,50 @@
+namespace Tests
+{
+    using System;
+    using System.Linq;
+    using System.Reflection;
+    using System.Runtime.InteropServices;
+    using Xunit;
+
+    public class DeclarationTests
+    {
+        static int? DispIdOf(MethodInfo method)
+        {
+            DispIdAttribute id = method.GetCustomAttribute<DispIdAttribute>();
+            if (id == null && method.IsSpecialName)
+            {
+                PropertyInfo property = method.DeclaringType.GetProperties().FirstOrDefault(p => p.GetAccessors().Contains(method));
+                id = property?.GetCustomAttribute<DispIdAttribute>();
+            }
+            return id?.Value;
+        }
+
+        [Theory]
+        [InlineData(typeof(CA4AILib.CA4AI))]
+        public void CoClassMembersKeepTheDispIdsOfTheirInterfaces(Type coclassInterface)
+        {
+            Type coclass = coclassInterface.GetCustomAttribute<CoClassAttribute>().CoClass;
+            Assert.True(coclassInterface.IsAssignableFrom(coclass));
+            Assert.Contains(coclassInterface.GetInterfaces(), i => i.GUID == coclassInterface.GUID);
+            foreach (Type implemented in coclass.GetInterfaces())
+            {
+                InterfaceMapping map = coclass.GetInterfaceMap(implemented);
+                for (int i = 0; i < map.InterfaceMethods.Length; i++)
+                {
+                    Assert.True(DispIdOf(map.InterfaceMethods[i]) == DispIdOf(map.TargetMethods[i]), coclass.Name + "." + map.TargetMethods[i].Name);
+                }
+            }
+        }
+
+        [Theory]
+        [InlineData(typeof(CA4AILib._DCA4AIEvents_Event))]
+        public void EventInterfaceNamesItsSourceAndProvider(Type events)
+        {
+            ComEventInterfaceAttribute join = events.GetCustomAttribute<ComEventInterfaceAttribute>();
+            Assert.Equal(join.SourceInterface.Name + "_Event", events.Name);
+            Assert.Equal(join.SourceInterface.Name + "_EventProvider", join.EventProvider.Name);
+            Assert.True(events.IsAssignableFrom(join.EventProvider));
+            Assert.NotNull(join.SourceInterface.GetCustomAttribute<ComImportAttribute>());
+        }
+    }
+}
