@@ -15,6 +15,11 @@ class Program
         ca4ai.Events.NewMeasValue += value => Print("CA4AILib NewMeasValue", value);
         foreach (double n in numbers) ca4ai.Fire<CA4AILib._DCA4AIEvents>(s => s.NewMeasValue((float)n));
         ((IDisposable)ca4ai.Events).Dispose();
+
+        var ca2cf = new StubControl<CA2CFLib._DCa2cfEvents_Event>();
+        ca2cf.Events.NewMessValue += value => Print("CA2CFLib NewMessValue", value);
+        foreach (double n in numbers) ca2cf.Fire<CA2CFLib._DCa2cfEvents>(s => s.NewMessValue((float)n));
+        ((IDisposable)ca2cf.Events).Dispose();
     }
 
     static void Print(string received, object value)

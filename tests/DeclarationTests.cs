@@ -21,6 +21,7 @@ namespace Tests
 
         [Theory]
         [InlineData(typeof(CA4AILib.CA4AI))]
+        [InlineData(typeof(CA2CFLib.Ca2cf))]
         public void CoClassMembersKeepTheDispIdsOfTheirInterfaces(Type coclassInterface)
         {
             Type coclass = coclassInterface.GetCustomAttribute<CoClassAttribute>().CoClass;
@@ -38,6 +39,7 @@ namespace Tests
 
         [Theory]
         [InlineData(typeof(CA4AILib._DCA4AIEvents_Event))]
+        [InlineData(typeof(CA2CFLib._DCa2cfEvents_Event))]
         public void EventInterfaceNamesItsSourceAndProvider(Type events)
         {
             ComEventInterfaceAttribute join = events.GetCustomAttribute<ComEventInterfaceAttribute>();

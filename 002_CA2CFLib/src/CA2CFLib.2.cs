@@ -86,4 +86,23 @@ namespace CA2CFLib
 
     [ComVisible(false)]
     public delegate void _DCa2cfEvents_UnitOfValueChangedEventHandler([MarshalAs(UnmanagedType.BStr)] string Unit);
+
+    [ComImport, Guid("B4F0D4E9-50E2-11D4-8AF7-00A024338ABC"), CoClass(typeof(Ca2cfClass))]
+    public interface Ca2cf : _DCa2cf, _DCa2cfEvents_Event
+    {
+    }
+
+    [ComEventInterface(typeof(_DCa2cfEvents), typeof(_DCa2cfEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    public interface _DCa2cfEvents_Event
+    {
+        event _DCa2cfEvents_NewMessValueEventHandler NewMessValue;
+        event _DCa2cfEvents_UnitOfValueChangedEventHandler UnitOfValueChanged;
+        event _DCa2cfEvents_MaximumValueChangedEventHandler MaximumValueChanged;
+        event _DCa2cfEvents_RBalanceChangedEventHandler RBalanceChanged;
+        event _DCa2cfEvents_CBalanceChangedEventHandler CBalanceChanged;
+        event _DCa2cfEvents_NewPeakValueEventHandler NewPeakValue;
+        event _DCa2cfEvents_NewTripStatusEventHandler NewTripStatus;
+        event _DCa2cfEvents_NewChannelNameEventHandler NewChannelName;
+        event _DCa2cfEvents_GetInfoFromDeviceCompleteEventHandler GetInfoFromDeviceComplete;
+    }
 }

@@ -75,6 +75,24 @@ namespace CA2CFLib
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(-552)]
 		public virtual extern void AboutBox();
+		
+		public virtual extern event _DCa2cfEvents_NewMessValueEventHandler NewMessValue;
+		
+		public virtual extern event _DCa2cfEvents_UnitOfValueChangedEventHandler UnitOfValueChanged;
+		
+		public virtual extern event _DCa2cfEvents_MaximumValueChangedEventHandler MaximumValueChanged;
+		
+		public virtual extern event _DCa2cfEvents_RBalanceChangedEventHandler RBalanceChanged;
+		
+		public virtual extern event _DCa2cfEvents_CBalanceChangedEventHandler CBalanceChanged;
+		
+		public virtual extern event _DCa2cfEvents_NewPeakValueEventHandler NewPeakValue;
+		
+		public virtual extern event _DCa2cfEvents_NewTripStatusEventHandler NewTripStatus;
+		
+		public virtual extern event _DCa2cfEvents_NewChannelNameEventHandler NewChannelName;
+		
+		public virtual extern event _DCa2cfEvents_GetInfoFromDeviceCompleteEventHandler GetInfoFromDeviceComplete;
 	}
 	
 	/// <summary>
