@@ -20,6 +20,11 @@ class Program
         ca2cf.Events.NewMessValue += value => Print("CA2CFLib NewMessValue", value);
         foreach (double n in numbers) ca2cf.Fire<CA2CFLib._DCa2cfEvents>(s => s.NewMessValue((float)n));
         ((IDisposable)ca2cf.Events).Dispose();
+
+        var autolog = new StubControl<AUTOLOG2XXXDRIVERLib.IConnectionSink_Event>();
+        autolog.Events.NewMessage += message => { foreach (object value in message) Print("AUTOLOG2XXXDRIVERLib NewMessage", value); };
+        autolog.Fire<AUTOLOG2XXXDRIVERLib.IConnectionSink>(s => s.NewMessage(numbers));
+        ((IDisposable)autolog.Events).Dispose();
     }
 
     static void Print(string received, object value)

@@ -22,6 +22,7 @@ namespace Tests
         [Theory]
         [InlineData(typeof(CA4AILib.CA4AI))]
         [InlineData(typeof(CA2CFLib.Ca2cf))]
+        [InlineData(typeof(AUTOLOG2XXXDRIVERLib.Connection))]
         public void CoClassMembersKeepTheDispIdsOfTheirInterfaces(Type coclassInterface)
         {
             Type coclass = coclassInterface.GetCustomAttribute<CoClassAttribute>().CoClass;
@@ -40,6 +41,7 @@ namespace Tests
         [Theory]
         [InlineData(typeof(CA4AILib._DCA4AIEvents_Event))]
         [InlineData(typeof(CA2CFLib._DCa2cfEvents_Event))]
+        [InlineData(typeof(AUTOLOG2XXXDRIVERLib.IConnectionSink_Event))]
         public void EventInterfaceNamesItsSourceAndProvider(Type events)
         {
             ComEventInterfaceAttribute join = events.GetCustomAttribute<ComEventInterfaceAttribute>();

@@ -41,6 +41,8 @@ namespace AUTOLOG2XXXDRIVERLib
         [System.Runtime.InteropServices.DispId(1)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void SetMessage([System.Runtime.InteropServices.In] System.Array Message);
+
+        public virtual extern event IConnectionSink_NewMessageEventHandler NewMessage;
     }
 
     #endregion
@@ -81,6 +83,29 @@ namespace AUTOLOG2XXXDRIVERLib
 
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IConnectionSink_NewMessageEventHandler([System.Runtime.InteropServices.In] System.Array Message);
+
+    #endregion
+
+    #region Connection
+
+    [Guid("9A549A67-E1E4-4A7D-B3EF-8A82F9CECD9B")]
+    [System.Runtime.InteropServices.CoClass(typeof(ConnectionClass))]
+    [ComImport]
+    public interface Connection : IConnection, IConnectionSink_Event
+    {
+    }
+
+    #endregion
+
+    #region IConnectionSink_Event
+
+    [System.Runtime.InteropServices.ComEventInterface(typeof(IConnectionSink), typeof(IConnectionSink_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface IConnectionSink_Event
+    {
+        event IConnectionSink_NewMessageEventHandler NewMessage;
+    }
 
     #endregion
 }
