@@ -25,6 +25,11 @@ class Program
         autolog.Events.NewMessage += message => { foreach (object value in message) Print("AUTOLOG2XXXDRIVERLib NewMessage", value); };
         autolog.Fire<AUTOLOG2XXXDRIVERLib.IConnectionSink>(s => s.NewMessage(numbers));
         ((IDisposable)autolog.Events).Dispose();
+
+        var ca3460 = new StubControl<CA3460NETLib._DCA3460NetEvents_Event>();
+        ca3460.Events.BusLoad += percentage => Print("CA3460NETLib BusLoad", percentage);
+        foreach (double n in numbers) ca3460.Fire<CA3460NETLib._DCA3460NetEvents>(s => s.BusLoad((float)n));
+        ((IDisposable)ca3460.Events).Dispose();
     }
 
     static void Print(string received, object value)

@@ -42,6 +42,7 @@ namespace Tests
         [InlineData(typeof(CA4AILib._DCA4AIEvents_Event))]
         [InlineData(typeof(CA2CFLib._DCa2cfEvents_Event))]
         [InlineData(typeof(AUTOLOG2XXXDRIVERLib.IConnectionSink_Event))]
+        [InlineData(typeof(CA3460NETLib._DCA3460NetEvents_Event))]
         public void EventInterfaceNamesItsSourceAndProvider(Type events)
         {
             ComEventInterfaceAttribute join = events.GetCustomAttribute<ComEventInterfaceAttribute>();
