@@ -30,6 +30,11 @@ class Program
         ca3460.Events.BusLoad += percentage => Print("CA3460NETLib BusLoad", percentage);
         foreach (double n in numbers) ca3460.Fire<CA3460NETLib._DCA3460NetEvents>(s => s.BusLoad((float)n));
         ((IDisposable)ca3460.Events).Dispose();
+
+        var datashare = new StubControl<DATASHARERLib.DIDataShareEvents_Event>();
+        datashare.Events.NewMeasValue += (channelID, value, msecTimeStamp, quality) => Print("DATASHARERLib NewMeasValue", value);
+        foreach (double n in numbers) datashare.Fire<DATASHARERLib.DIDataShareEvents>(s => s.NewMeasValue(1, n, 0m, 192));
+        ((IDisposable)datashare.Events).Dispose();
     }
 
     static void Print(string received, object value)

@@ -23,6 +23,9 @@ namespace Tests
         [InlineData(typeof(CA4AILib.CA4AI))]
         [InlineData(typeof(CA2CFLib.Ca2cf))]
         [InlineData(typeof(AUTOLOG2XXXDRIVERLib.Connection))]
+        [InlineData(typeof(DATASHARERLib.DataShare))]
+        [InlineData(typeof(DATASHARERLib.NetworkShare))]
+        [InlineData(typeof(DATASHARERLib.VChannels))]
         public void CoClassMembersKeepTheDispIdsOfTheirInterfaces(Type coclassInterface)
         {
             Type coclass = coclassInterface.GetCustomAttribute<CoClassAttribute>().CoClass;
@@ -43,6 +46,7 @@ namespace Tests
         [InlineData(typeof(CA2CFLib._DCa2cfEvents_Event))]
         [InlineData(typeof(AUTOLOG2XXXDRIVERLib.IConnectionSink_Event))]
         [InlineData(typeof(CA3460NETLib._DCA3460NetEvents_Event))]
+        [InlineData(typeof(DATASHARERLib.DIDataShareEvents_Event))]
         public void EventInterfaceNamesItsSourceAndProvider(Type events)
         {
             ComEventInterfaceAttribute join = events.GetCustomAttribute<ComEventInterfaceAttribute>();

@@ -267,4 +267,44 @@ namespace DATASHARERLib {
                 System.Array Values, 
                 System.Array TimeStamps, 
                 System.Array Qualities);
+    
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(DIDataShareEvents), typeof(DIDataShareEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface DIDataShareEvents_Event {
+        
+        event DIDataShareEvents_NewMeasValueEventHandler NewMeasValue;
+        
+        event DIDataShareEvents_NewMeasValuesEventHandler NewMeasValues;
+        
+        event DIDataShareEvents_ChannelChangedEventHandler ChannelChanged;
+        
+        event DIDataShareEvents_NewTyMeasValueEventHandler NewTyMeasValue;
+        
+        event DIDataShareEvents_NewTyMeasValuesEventHandler NewTyMeasValues;
+        
+        event DIDataShareEvents_RequestedArchiveValuesEventHandler RequestedArchiveValues;
+        
+        event DIDataShareEvents_TripInformationChangedEventHandler TripInformationChanged;
+        
+        event DIDataShareEvents_NewTripsEventHandler NewTrips;
+        
+        event DIDataShareEvents_NewLogStatusEventHandler NewLogStatus;
+        
+        event DIDataShareEvents_NewAlarmStatusEventHandler NewAlarmStatus;
+        
+        event DIDataShareEvents_NewNetworkStatusEventHandler NewNetworkStatus;
+        
+        event DIDataShareEvents_NewArchivedValuesEventHandler NewArchivedValues;
+        
+        event DIDataShareEvents_NewMeasValuesDNEventHandler NewMeasValuesDN;
+        
+        event DIDataShareEvents_RequestedArchiveValuesDNEventHandler RequestedArchiveValuesDN;
+        
+        event DIDataShareEvents_NewTripEventDNEventHandler NewTripEventDN;
+        
+        event DIDataShareEvents_NewNetworkStatusDNEventHandler NewNetworkStatusDN;
+        
+        event DIDataShareEvents_NewArchivedValuesDNEventHandler NewArchivedValuesDN;
+    }
 }

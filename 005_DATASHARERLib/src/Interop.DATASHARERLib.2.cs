@@ -312,4 +312,16 @@ namespace DATASHARERLib {
         [DispId(1009)]
         public virtual extern bool GetChannelTripsDN([In()] int ChannelID, [In()] short TripCount, [In()] [Out()] ref System.Array TripTypes, [In()] [Out()] ref System.Array TripNames, [In()] [Out()] ref System.Array TripLevels, [In()] [Out()] ref System.Array TripHysteresis, [In()] [Out()] ref System.Array TripTimeout);
     }
+    
+    [ComImport()]
+    [Guid("800FBAE3-E4A7-11D5-B5EE-00A024338AF6")]
+    [CoClass(typeof(NetworkShareClass))]
+    public interface NetworkShare : INetworkShare {
+    }
+    
+    [ComImport()]
+    [Guid("D0CD94A7-D0EB-49B2-89DA-68489817B53C")]
+    [CoClass(typeof(VChannelsClass))]
+    public interface VChannels : IVChannels {
+    }
 }

@@ -688,4 +688,11 @@ namespace DATASHARERLib
                             [In()] [Out()] ref System.Array msecTimeStamps, 
                             [In()] [Out()] ref System.Array Qualities);
     }
+
+    [System.Runtime.InteropServices.GuidAttribute("3DC5B7ED-D653-11D4-B47D-00A024338AF6")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(DataShareClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface DataShare : IDataShare, DIDataShareEvents_Event
+    {
+    }
 }

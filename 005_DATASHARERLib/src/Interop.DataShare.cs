@@ -63,7 +63,7 @@ namespace DATASHARERLib
         [return: MarshalAs(UnmanagedType.Currency)]
         public virtual extern decimal DateToMSecTime([In] DateTime DateTime);
         [DispId(0x1f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void NewTrips([In] int nValues, [In, Out] ref Array ChannelIDs, [In, Out] ref Array TripNumbers, [In, Out] ref Array TripActivation, [In, Out] ref Array msecTimeStamps, [In, Out] ref Array MeasValues);
+        extern void IDataShare.NewTrips([In] int nValues, [In, Out] ref Array ChannelIDs, [In, Out] ref Array TripNumbers, [In, Out] ref Array TripActivation, [In, Out] ref Array msecTimeStamps, [In, Out] ref Array MeasValues);
         [DispId(0x20), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetTripInformation([In] int ChannelID, [In] short TripCount, [In, Out] ref Array TripTypes, [In, Out] ref Array TripNames, [In, Out] ref Array TripLevels, [In, Out] ref Array TripHysteresis);
         [DispId(0x21), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -165,5 +165,22 @@ namespace DATASHARERLib
         public virtual extern int AddLogRuleWithReductionDN([In, MarshalAs(UnmanagedType.BStr)] string RuleName, [In, ComAliasName("DATASHARERLib.ERuleType")] ERuleType RuleType, [In] short TripCount, [In, Out] ref Array TripChannelIDs, [In, Out] ref Array TripNumbers, [In] long ActivationInterval, [In] long ActivationDuration, [In] long ActivationStart, [In] long ActivationStop, [In] long ActMaxDuration, [In] long ActMinPause, [ComAliasName("DATASHARERLib.EDataReduction"), In] EDataReduction ReductionType, [In] float ReductionParameter);
         [DispId(0x424), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool InjectValuesDN([In] int nValues, [In] int ChannelID, [In, Out] ref Array Values, [In, Out] ref Array msecTimeStamps, [In, Out] ref Array Qualities);
+        public virtual extern event DIDataShareEvents_NewMeasValueEventHandler NewMeasValue;
+        public virtual extern event DIDataShareEvents_NewMeasValuesEventHandler NewMeasValues;
+        public virtual extern event DIDataShareEvents_ChannelChangedEventHandler ChannelChanged;
+        public virtual extern event DIDataShareEvents_NewTyMeasValueEventHandler NewTyMeasValue;
+        public virtual extern event DIDataShareEvents_NewTyMeasValuesEventHandler NewTyMeasValues;
+        public virtual extern event DIDataShareEvents_RequestedArchiveValuesEventHandler RequestedArchiveValues;
+        public virtual extern event DIDataShareEvents_TripInformationChangedEventHandler TripInformationChanged;
+        public virtual extern event DIDataShareEvents_NewTripsEventHandler NewTrips;
+        public virtual extern event DIDataShareEvents_NewLogStatusEventHandler NewLogStatus;
+        public virtual extern event DIDataShareEvents_NewAlarmStatusEventHandler NewAlarmStatus;
+        public virtual extern event DIDataShareEvents_NewNetworkStatusEventHandler NewNetworkStatus;
+        public virtual extern event DIDataShareEvents_NewArchivedValuesEventHandler NewArchivedValues;
+        public virtual extern event DIDataShareEvents_NewMeasValuesDNEventHandler NewMeasValuesDN;
+        public virtual extern event DIDataShareEvents_RequestedArchiveValuesDNEventHandler RequestedArchiveValuesDN;
+        public virtual extern event DIDataShareEvents_NewTripEventDNEventHandler NewTripEventDN;
+        public virtual extern event DIDataShareEvents_NewNetworkStatusDNEventHandler NewNetworkStatusDN;
+        public virtual extern event DIDataShareEvents_NewArchivedValuesDNEventHandler NewArchivedValuesDN;
     }
 }
