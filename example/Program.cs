@@ -35,6 +35,11 @@ class Program
         datashare.Events.NewMeasValue += (channelID, value, msecTimeStamp, quality) => Print("DATASHARERLib NewMeasValue", value);
         foreach (double n in numbers) datashare.Fire<DATASHARERLib.DIDataShareEvents>(s => s.NewMeasValue(1, n, 0m, 192));
         ((IDisposable)datashare.Events).Dispose();
+
+        var pb6000 = new StubControl<PB6000Lib._DPb6000Events_Event>();
+        pb6000.Events.NewDatalogValues += (nValues, channels, values, msecTimeStamps) => { foreach (object value in (Array)values) Print("PB6000Lib NewDatalogValues", value); };
+        pb6000.Fire<PB6000Lib._DPb6000Events>(s => s.NewDatalogValues((short)numbers.Length, null, numbers, null));
+        ((IDisposable)pb6000.Events).Dispose();
     }
 
     static void Print(string received, object value)

@@ -26,6 +26,7 @@ namespace Tests
         [InlineData(typeof(DATASHARERLib.DataShare))]
         [InlineData(typeof(DATASHARERLib.NetworkShare))]
         [InlineData(typeof(DATASHARERLib.VChannels))]
+        [InlineData(typeof(PB6000Lib.Pb6000))]
         public void CoClassMembersKeepTheDispIdsOfTheirInterfaces(Type coclassInterface)
         {
             Type coclass = coclassInterface.GetCustomAttribute<CoClassAttribute>().CoClass;
@@ -47,6 +48,7 @@ namespace Tests
         [InlineData(typeof(AUTOLOG2XXXDRIVERLib.IConnectionSink_Event))]
         [InlineData(typeof(CA3460NETLib._DCA3460NetEvents_Event))]
         [InlineData(typeof(DATASHARERLib.DIDataShareEvents_Event))]
+        [InlineData(typeof(PB6000Lib._DPb6000Events_Event))]
         public void EventInterfaceNamesItsSourceAndProvider(Type events)
         {
             ComEventInterfaceAttribute join = events.GetCustomAttribute<ComEventInterfaceAttribute>();

@@ -362,5 +362,56 @@ namespace PB6000Lib {
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         [DispId(-552)]
         public virtual extern void AboutBox();
+        
+        public virtual extern event _DPb6000Events_NewDatalogInfoEventHandler NewDatalogInfo;
+        
+        public virtual extern event _DPb6000Events_CardInSlotsChangedEventHandler CardInSlotsChanged;
+        
+        public virtual extern event _DPb6000Events_NewDatalogSettingsEventHandler NewDatalogSettings;
+        
+        public virtual extern event _DPb6000Events_CommStatusChangesEventHandler CommStatusChanges;
+        
+        public virtual extern event _DPb6000Events_NewDatalogValuesEventHandler NewDatalogValues;
+        
+        public virtual extern event _DPb6000Events_NewDatalogValuesDNEventHandler NewDatalogValuesDN;
+        
+        public virtual extern event _DPb6000Events_GetInfoFromDeviceCompleteEventHandler GetInfoFromDeviceComplete;
+        
+        public virtual extern event _DPb6000Events_BalanceCompleteEventHandler BalanceComplete;
+    }
+    
+    /// <summary>
+    /// Pb6000 control: the default interface with the control's events.
+    /// GUID: 81BD3FE3-597B-11D4-8AF7-00A024338ABC
+    /// </summary>
+    [ComImport()]
+    [Guid("81BD3FE3-597B-11D4-8AF7-00A024338ABC")]
+    [CoClass(typeof(Pb6000Class))]
+    public interface Pb6000 : _DPb6000, _DPb6000Events_Event {
+    }
+    
+    /// <summary>
+    /// Events of the Pb6000 control; subscriptions go to _DPb6000Events_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(_DPb6000Events), typeof(_DPb6000Events_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _DPb6000Events_Event {
+        
+        event _DPb6000Events_NewDatalogInfoEventHandler NewDatalogInfo;
+        
+        event _DPb6000Events_CardInSlotsChangedEventHandler CardInSlotsChanged;
+        
+        event _DPb6000Events_NewDatalogSettingsEventHandler NewDatalogSettings;
+        
+        event _DPb6000Events_CommStatusChangesEventHandler CommStatusChanges;
+        
+        event _DPb6000Events_NewDatalogValuesEventHandler NewDatalogValues;
+        
+        event _DPb6000Events_NewDatalogValuesDNEventHandler NewDatalogValuesDN;
+        
+        event _DPb6000Events_GetInfoFromDeviceCompleteEventHandler GetInfoFromDeviceComplete;
+        
+        event _DPb6000Events_BalanceCompleteEventHandler BalanceComplete;
     }
 }
