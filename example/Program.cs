@@ -40,6 +40,11 @@ class Program
         pb6000.Events.NewDatalogValues += (nValues, channels, values, msecTimeStamps) => { foreach (object value in (Array)values) Print("PB6000Lib NewDatalogValues", value); };
         pb6000.Fire<PB6000Lib._DPb6000Events>(s => s.NewDatalogValues((short)numbers.Length, null, numbers, null));
         ((IDisposable)pb6000.Events).Dispose();
+
+        var strainbuster = new StubControl<STRAINBUSTERNETLib._DStrainbusterNetEvents_Event>();
+        strainbuster.Events.BusLoad += percentage => Print("STRAINBUSTERNETLib BusLoad", percentage);
+        foreach (double n in numbers) strainbuster.Fire<STRAINBUSTERNETLib._DStrainbusterNetEvents>(s => s.BusLoad((float)n));
+        ((IDisposable)strainbuster.Events).Dispose();
     }
 
     static void Print(string received, object value)

@@ -27,6 +27,7 @@ namespace Tests
         [InlineData(typeof(DATASHARERLib.NetworkShare))]
         [InlineData(typeof(DATASHARERLib.VChannels))]
         [InlineData(typeof(PB6000Lib.Pb6000))]
+        [InlineData(typeof(STRAINBUSTERNETLib.StrainbusterNet))]
         public void CoClassMembersKeepTheDispIdsOfTheirInterfaces(Type coclassInterface)
         {
             Type coclass = coclassInterface.GetCustomAttribute<CoClassAttribute>().CoClass;
@@ -49,6 +50,7 @@ namespace Tests
         [InlineData(typeof(CA3460NETLib._DCA3460NetEvents_Event))]
         [InlineData(typeof(DATASHARERLib.DIDataShareEvents_Event))]
         [InlineData(typeof(PB6000Lib._DPb6000Events_Event))]
+        [InlineData(typeof(STRAINBUSTERNETLib._DStrainbusterNetEvents_Event))]
         public void EventInterfaceNamesItsSourceAndProvider(Type events)
         {
             ComEventInterfaceAttribute join = events.GetCustomAttribute<ComEventInterfaceAttribute>();

@@ -65,4 +65,45 @@ namespace STRAINBUSTERNETLib
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		void MeasurementComplete([In] bool Success);
 	}
+
+	[ComImport]
+	[Guid("75D210D3-8272-11D5-B562-00A024338AF6")]
+	[CoClass(typeof(StrainbusterNetClass))]
+	public interface StrainbusterNet : _DStrainbusterNet, _DStrainbusterNetEvents_Event
+	{
+	}
+
+	[ComEventInterface(typeof(_DStrainbusterNetEvents), typeof(_DStrainbusterNetEvents_EventProvider))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
+	public interface _DStrainbusterNetEvents_Event
+	{
+		event _DStrainbusterNetEvents_CommStatusChangesEventHandler CommStatusChanges;
+
+		event _DStrainbusterNetEvents_BusScanCompleteEventHandler BusScanComplete;
+
+		event _DStrainbusterNetEvents_NewMeasValuesEventHandler NewMeasValues;
+
+		event _DStrainbusterNetEvents_BalanceChangedEventHandler BalanceChanged;
+
+		event _DStrainbusterNetEvents_NewLogValueEventHandler NewLogValue;
+
+		event _DStrainbusterNetEvents_NewLogValuesEventHandler NewLogValues;
+
+		event _DStrainbusterNetEvents_NewTripStatusEventHandler NewTripStatus;
+
+		event _DStrainbusterNetEvents_NewDatashareAddressRangeEventHandler NewDatashareAddressRange;
+
+		event _DStrainbusterNetEvents_BusLoadEventHandler BusLoad;
+
+		event _DStrainbusterNetEvents_BusOverloadEventHandler BusOverload;
+
+		event _DStrainbusterNetEvents_NewLogValuesDNEventHandler NewLogValuesDN;
+
+		event _DStrainbusterNetEvents_CommStatusChangesExEventHandler CommStatusChangesEx;
+
+		event _DStrainbusterNetEvents_BalanceCompleteEventHandler BalanceComplete;
+
+		event _DStrainbusterNetEvents_MeasurementCompleteEventHandler MeasurementComplete;
+	}
 }

@@ -170,5 +170,19 @@ namespace STRAINBUSTERNETLib {
         public virtual extern int get_MeasIntervalEx(short Port, short Address, short Channel);
         [DispId(0x400), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void set_MeasIntervalEx(short Port, short Address, short Channel, int p3);
+        public virtual extern event _DStrainbusterNetEvents_CommStatusChangesEventHandler CommStatusChanges;
+        public virtual extern event _DStrainbusterNetEvents_BusScanCompleteEventHandler BusScanComplete;
+        public virtual extern event _DStrainbusterNetEvents_NewMeasValuesEventHandler NewMeasValues;
+        public virtual extern event _DStrainbusterNetEvents_BalanceChangedEventHandler BalanceChanged;
+        public virtual extern event _DStrainbusterNetEvents_NewLogValueEventHandler NewLogValue;
+        public virtual extern event _DStrainbusterNetEvents_NewLogValuesEventHandler NewLogValues;
+        public virtual extern event _DStrainbusterNetEvents_NewTripStatusEventHandler NewTripStatus;
+        public virtual extern event _DStrainbusterNetEvents_NewDatashareAddressRangeEventHandler NewDatashareAddressRange;
+        public virtual extern event _DStrainbusterNetEvents_BusLoadEventHandler BusLoad;
+        public virtual extern event _DStrainbusterNetEvents_BusOverloadEventHandler BusOverload;
+        public virtual extern event _DStrainbusterNetEvents_NewLogValuesDNEventHandler NewLogValuesDN;
+        public virtual extern event _DStrainbusterNetEvents_CommStatusChangesExEventHandler CommStatusChangesEx;
+        public virtual extern event _DStrainbusterNetEvents_BalanceCompleteEventHandler BalanceComplete;
+        public virtual extern event _DStrainbusterNetEvents_MeasurementCompleteEventHandler MeasurementComplete;
     }
 }
