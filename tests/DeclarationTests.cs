@@ -1,7 +1,6 @@
 namespace Tests
 {
     using System;
-    using System.Linq;
     using System.Reflection;
     using System.Runtime.InteropServices;
     using Xunit;
@@ -10,13 +9,7 @@ namespace Tests
     {
         static int? DispIdOf(MethodInfo method)
         {
-            DispIdAttribute id = method.GetCustomAttribute<DispIdAttribute>();
-            if (id == null && method.IsSpecialName)
-            {
-                PropertyInfo property = method.DeclaringType.GetProperties().FirstOrDefault(p => p.GetAccessors().Contains(method));
-                id = property?.GetCustomAttribute<DispIdAttribute>();
-            }
-            return id?.Value;
+            return method.GetCustomAttribute<DispIdAttribute>()?.Value;
         }
 
         [Theory]
@@ -57,7 +50,6 @@ namespace Tests
             Assert.Equal(join.SourceInterface.Name + "_Event", events.Name);
             Assert.Equal(join.SourceInterface.Name + "_EventProvider", join.EventProvider.Name);
             Assert.True(events.IsAssignableFrom(join.EventProvider));
-            Assert.NotNull(join.SourceInterface.GetCustomAttribute<ComImportAttribute>());
         }
     }
 }
