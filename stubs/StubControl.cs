@@ -32,9 +32,12 @@ namespace Stubs
 
         public void Fire<TSource>(Action<TSource> call)
         {
-            foreach (object sink in sinks.Values)
+            foreach (int cookie in new List<int>(sinks.Keys))
             {
-                call((TSource)sink);
+                if (sinks.TryGetValue(cookie, out object sink))
+                {
+                    call((TSource)sink);
+                }
             }
         }
 

@@ -21,10 +21,13 @@ namespace Tests
             _DCA4AIEvents_NewMeasValueEventHandler meas = v => log.Add("meas " + v);
             ctl.Events.NewMeasValue += meas;
             ctl.Events.NewPeakValue += (low, high) => log.Add("peak " + low + " " + high);
-            ctl.Fire<_DCA4AIEvents>(s => { s.NewMeasValue(1f); s.NewPeakValue(2f, 3f); });
+            _DCA4AIEvents_TareChangedEventHandler once = null;
+            once = v => { log.Add("tare " + v); ctl.Events.TareChanged -= once; };
+            ctl.Events.TareChanged += once;
+            ctl.Fire<_DCA4AIEvents>(s => { s.NewMeasValue(1f); s.NewPeakValue(2f, 3f); s.TareChanged(7f); });
             ctl.Events.NewMeasValue -= meas;
-            ctl.Fire<_DCA4AIEvents>(s => { s.NewMeasValue(4f); s.NewPeakValue(5f, 6f); });
-            Assert.Equal(new[] { "meas 1", "peak 2 3", "peak 5 6" }, log);
+            ctl.Fire<_DCA4AIEvents>(s => { s.NewMeasValue(4f); s.NewPeakValue(5f, 6f); s.TareChanged(8f); });
+            Assert.Equal(new[] { "meas 1", "peak 2 3", "tare 7", "peak 5 6" }, log);
             ((IDisposable)ctl.Events).Dispose();
         }
 
