@@ -27,7 +27,7 @@ namespace AUTOLOG2XXXDRIVERLib
             // looks up on the container.
             System.Guid tmpGUID = new System.Guid(new byte[] { 214, 30, 238, 108, 104, 195, 42, 65, 163, 218, 170, 100, 206, 96, 69, 109 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tempConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
             // The helper list and the connection point are created together and cleared together.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

@@ -29,8 +29,8 @@ namespace AUTOLOG2XXXDRIVERLib
     #region ConnectionClass
 
     [Guid("23132ACE-8FC1-4AAE-8BBB-E4E22CCAD565")]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfaces("AUTOLOG2XXXDRIVERLib.IConnectionSink\0\0")]
     [ComImport]
     public class ConnectionClass : IConnection, Connection, IConnectionSink_Event
@@ -50,7 +50,7 @@ namespace AUTOLOG2XXXDRIVERLib
     #region IConnection
 
     [Guid("9A549A67-E1E4-4A7D-B3EF-8A82F9CECD9B")]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IConnection
     {
@@ -66,7 +66,7 @@ namespace AUTOLOG2XXXDRIVERLib
     #region IConnectionSink
 
     [Guid("6CEE1ED6-C368-412A-A3DA-AA64CE60456D")]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IConnectionSink
     {

@@ -10,13 +10,9 @@ namespace CA2CFLib
 	///  and event interface '_DCa2cfEvents'
 	/// </summary>
 	[ComImport]
-	[TypeLibType(((short)(0x0022)))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
 	[ClassInterface(ClassInterfaceType.None)]
-	[ComSourceInterfaces(
-	    "CA2CFLib" +
-	        "." +
-	        "_DCa2cfEvents" +
-	        "\0\0")]
+	[ComSourceInterfaces("CA2CFLib._DCa2cfEvents\0\0")]
 	[Guid("b4f0d4eb-50e2-11d4-8af7-00a024338abc")]
 	public class Ca2cfClass : _DCa2cf, Ca2cf, _DCa2cfEvents_Event {
 		

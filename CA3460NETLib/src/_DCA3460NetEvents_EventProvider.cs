@@ -48,7 +48,7 @@ namespace CA3460NETLib {
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
             // From here on, every add_ and remove_ method uses this one connection point for
             // Advise and Unadvise.
-            m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // One list serves every event type, so its Count is the total number of live
             // subscriptions; the remove_ methods use that total to decide when to release the
             // connection point.

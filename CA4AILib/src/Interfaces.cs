@@ -4,7 +4,7 @@ namespace CA4AILib {
     
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("01640FC0-C508-4EFD-9E19-7F08B7118D03")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DCA4AIEvents {
@@ -48,7 +48,7 @@ namespace CA4AILib {
     
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4112)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("1C7E8044-85AB-4817-9E81-76D2D803A67D")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DCA4AI {
@@ -163,7 +163,7 @@ namespace CA4AILib {
     }
     
     [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DCA4AIEvents), typeof(_DCA4AIEvents_EventProvider))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface _DCA4AIEvents_Event {
         event _DCA4AIEvents_NewMeasValueEventHandler NewMeasValue;

@@ -257,7 +257,7 @@ namespace CA4AILib {
     }
 
     [Guid("1E098E5D-A08A-405E-A877-43F35FD38CB3")]
-    [TypeLibType((short)34)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [ComSourceInterfaces("CA4AILib._DCA4AIEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]

@@ -64,7 +64,7 @@ namespace CA4AILib
             // A failing HRESULT surfaces as an exception before the fields below are assigned, so
             // m_ConnectionPoint stays null and the next add tries the lookup again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // A fresh list is safe here because the previous one was set to null whenever the
             // connection point was released.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -6,7 +6,7 @@ namespace DATASHARERLib {
     
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("CD08C0E1-F5E6-11D4-B498-00A024338AF6")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4224)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface DIDataShareEvents {
         

@@ -45,7 +45,7 @@ namespace DATASHARERLib
                       [In()] int ChannelID, 
                       [In()] double Value, 
                       [In()] [Optional()] [MarshalAs(UnmanagedType.Currency)] decimal msecTimeStamp, 
-                      [In()] byte Quality = ((byte)(192)));
+                      [In()] byte Quality = 192);
         
         [System.Runtime.InteropServices.DispIdAttribute(9)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -81,7 +81,7 @@ namespace DATASHARERLib
                                               [In()] int ChannelID, 
                                               [In()] [Out()] ref System.Array Values, 
                                               [In()] [Out()] ref System.Array msecTimeStamps, 
-                                              [In()] byte Quality = ((byte)(192)));
+                                              [In()] byte Quality = 192);
         
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -90,7 +90,7 @@ namespace DATASHARERLib
                                            [In()] [Out()] ref System.Array ChannelIDs, 
                                            [In()] [Out()] ref System.Array Values, 
                                            [In()] [Optional()] [MarshalAs(UnmanagedType.Currency)] decimal msecTimeStamp, 
-                                           [In()] byte Quality = ((byte)(192)));
+                                           [In()] byte Quality = 192);
         
         [System.Runtime.InteropServices.DispIdAttribute(14)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -136,7 +136,7 @@ namespace DATASHARERLib
                         [In()] int ChannelID, 
                         [In()] [MarshalAs(UnmanagedType.Struct)] object Value, 
                         [In()] [Optional()] [MarshalAs(UnmanagedType.Currency)] decimal msecTimeStamp, 
-                        [In()] byte Quality = ((byte)(192)));
+                        [In()] byte Quality = 192);
         
         [System.Runtime.InteropServices.DispIdAttribute(21)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -172,7 +172,7 @@ namespace DATASHARERLib
                                                 [In()] int ChannelID, 
                                                 [In()] [Out()] ref System.Array Values, 
                                                 [In()] [Out()] ref System.Array msecTimeStamps, 
-                                                [In()] byte Quality = ((byte)(192)));
+                                                [In()] byte Quality = 192);
         
         [System.Runtime.InteropServices.DispIdAttribute(25)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -181,7 +181,7 @@ namespace DATASHARERLib
                                              [In()] [Out()] ref System.Array ChannelIDs, 
                                              [In()] [Out()] ref System.Array Values, 
                                              [In()] [Optional()] [MarshalAs(UnmanagedType.Currency)] decimal msecTimeStamp, 
-                                             [In()] byte Quality = ((byte)(192)));
+                                             [In()] byte Quality = 192);
 
         [System.Runtime.InteropServices.DispIdAttribute(26)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -503,7 +503,7 @@ namespace DATASHARERLib
                         [In()] int ChannelID, 
                         [In()] double Value, 
                         [In()] [Optional()] long TimeStamp, 
-                        [In()] byte Quality = ((byte)(192)));
+                        [In()] byte Quality = 192);
         
         [System.Runtime.InteropServices.DispIdAttribute(1009)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -539,7 +539,7 @@ namespace DATASHARERLib
                                                 [In()] int ChannelID, 
                                                 [In()] [Out()] ref System.Array Values, 
                                                 [In()] [Out()] ref System.Array TimeStamps, 
-                                                [In()] byte Quality = ((byte)(192)));
+                                                [In()] byte Quality = 192);
         
         [System.Runtime.InteropServices.DispIdAttribute(1013)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -548,7 +548,7 @@ namespace DATASHARERLib
                                              [In()] [Out()] ref System.Array ChannelIDs, 
                                              [In()] [Out()] ref System.Array Values, 
                                              [In()] [Optional()] long TimeStamp, 
-                                             [In()] byte Quality = ((byte)(192)));
+                                             [In()] byte Quality = 192);
         
         [System.Runtime.InteropServices.DispIdAttribute(1018)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

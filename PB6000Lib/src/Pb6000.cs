@@ -9,7 +9,7 @@ namespace PB6000Lib {
     [ComImport()]
     [Guid("81BD3FE3-597B-11D4-8AF7-00A024338ABC")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _DPb6000 {
         
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
@@ -223,7 +223,7 @@ namespace PB6000Lib {
     /// </summary>
     [ComImport()]
     [Guid("81BD3FE5-597B-11D4-8AF7-00A024338ABC")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("PB6000Lib._DPb6000Events\0\0")]
     public class Pb6000Class : _DPb6000, Pb6000, _DPb6000Events_Event {

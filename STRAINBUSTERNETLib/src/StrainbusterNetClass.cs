@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace STRAINBUSTERNETLib {
-    [ComImport, Guid("75D210D5-8272-11D5-B562-00A024338AF6"), TypeLibType(34), ComSourceInterfaces("STRAINBUSTERNETLib._DStrainbusterNetEvents\0\0")]
+    [ComImport, Guid("75D210D5-8272-11D5-B562-00A024338AF6"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), ComSourceInterfaces("STRAINBUSTERNETLib._DStrainbusterNetEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     public class StrainbusterNetClass : _DStrainbusterNet, StrainbusterNet, _DStrainbusterNetEvents_Event {
         // Methods
@@ -21,7 +21,7 @@ namespace STRAINBUSTERNETLib {
         public virtual extern void ChangeDriver(short InterfaceType, int BoardNumber, int HardwareSettings, int BusSpeed);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x403)]
         public virtual extern void ConfigureMeasurement([In, MarshalAs(UnmanagedType.Struct)] object Channels, [In] int Interval);
-        [DispId(0x29), TypeLibFunc(64), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x29), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ExecuteCommand(int CommandCode, int byCommandOptions);
         [DispId(0x31), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool FindChannelByID(int ChannelID, ref short Port, ref short Address, ref short Channel);

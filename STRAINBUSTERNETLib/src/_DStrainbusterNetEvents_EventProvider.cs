@@ -70,7 +70,7 @@ namespace STRAINBUSTERNETLib
             // which leaves the provider unconnected, and a later add tries the lookup again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
             // Storing the connection point here is what lets later add calls skip Init.
-            this.m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // A fresh list is made for each connection. Any earlier list was already set to null
             // when the old connection point was released.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
