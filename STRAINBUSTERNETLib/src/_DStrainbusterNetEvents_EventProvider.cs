@@ -83,7 +83,6 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void add_CommStatusChanges(_DStrainbusterNetEvents_CommStatusChangesEventHandler handler)
         {
-            IConnectionPoint temp_ConnectionPoint;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             int temp_Cookie;
             // Locks on the provider instance itself, so every add and remove of every event runs
@@ -98,13 +97,12 @@ namespace STRAINBUSTERNETLib
                 {
                     this.Init();
                 }
-                temp_ConnectionPoint = this.m_ConnectionPoint;
                 temp_aEventSinkHelper = new _DStrainbusterNetEvents_SinkHelper();
                 temp_Cookie = 0;
                 // Advise hands the new helper to the control and returns the cookie that
                 // identifies this one connection. If Advise throws, the helper is never put in the
                 // list, and the finally block still releases the lock.
-                temp_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
+                this.m_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
                 // The cookie is the only value remove passes to Unadvise, so it must be stored on
                 // the helper that is kept in the list.
                 temp_aEventSinkHelper.m_dwCookie = temp_Cookie;
@@ -197,7 +195,6 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void add_BusScanComplete(_DStrainbusterNetEvents_BusScanCompleteEventHandler handler)
         {
-            IConnectionPoint temp_ConnectionPoint;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             int temp_Cookie;
             System.Threading.Monitor.Enter(this);
@@ -209,12 +206,11 @@ namespace STRAINBUSTERNETLib
                 {
                     this.Init();
                 }
-                temp_ConnectionPoint = this.m_ConnectionPoint;
                 temp_aEventSinkHelper = new _DStrainbusterNetEvents_SinkHelper();
                 temp_Cookie = 0;
                 // Each handler gets its own Advise and cookie, even though all events use the same
                 // connection point.
-                temp_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
+                this.m_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
                 temp_aEventSinkHelper.m_dwCookie = temp_Cookie;
                 // Setting just this one field is what lets the remove methods tell helpers of
                 // different events apart.
@@ -286,7 +282,6 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void add_NewMeasValues(_DStrainbusterNetEvents_NewMeasValuesEventHandler handler)
         {
-            IConnectionPoint temp_ConnectionPoint;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             int temp_Cookie;
             System.Threading.Monitor.Enter(this);
@@ -296,12 +291,11 @@ namespace STRAINBUSTERNETLib
                 {
                     this.Init();
                 }
-                temp_ConnectionPoint = this.m_ConnectionPoint;
                 // A new helper is made on every call; helpers are never reused between
                 // subscriptions or between events.
                 temp_aEventSinkHelper = new _DStrainbusterNetEvents_SinkHelper();
                 temp_Cookie = 0;
-                temp_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
+                this.m_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
                 temp_aEventSinkHelper.m_dwCookie = temp_Cookie;
                 // The handler is kept in the NewMeasValues field, which is the field the matching
                 // remove compares.
@@ -374,7 +368,6 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void add_BalanceChanged(_DStrainbusterNetEvents_BalanceChangedEventHandler handler)
         {
-            IConnectionPoint temp_ConnectionPoint;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             int temp_Cookie;
             System.Threading.Monitor.Enter(this);
@@ -386,12 +379,11 @@ namespace STRAINBUSTERNETLib
                     // any add method repeats the lookup.
                     this.Init();
                 }
-                temp_ConnectionPoint = this.m_ConnectionPoint;
                 temp_aEventSinkHelper = new _DStrainbusterNetEvents_SinkHelper();
                 temp_Cookie = 0;
                 // The cookie written out by Advise is what ties this helper to its connection for
                 // the later Unadvise.
-                temp_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
+                this.m_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
                 temp_aEventSinkHelper.m_dwCookie = temp_Cookie;
                 // Only the BalanceChanged field is filled; BalanceComplete keeps its handlers in a
                 // different field.
@@ -462,7 +454,6 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void add_NewLogValue(_DStrainbusterNetEvents_NewLogValueEventHandler handler)
         {
-            IConnectionPoint temp_ConnectionPoint;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             int temp_Cookie;
             System.Threading.Monitor.Enter(this);
@@ -472,10 +463,9 @@ namespace STRAINBUSTERNETLib
                 {
                     this.Init();
                 }
-                temp_ConnectionPoint = this.m_ConnectionPoint;
                 temp_aEventSinkHelper = new _DStrainbusterNetEvents_SinkHelper();
                 temp_Cookie = 0;
-                temp_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
+                this.m_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
                 temp_aEventSinkHelper.m_dwCookie = temp_Cookie;
                 // The singular NewLogValue field is set here; the NewLogValues and NewLogValuesDN
                 // fields stay null on this helper.
@@ -544,7 +534,6 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void add_NewLogValues(_DStrainbusterNetEvents_NewLogValuesEventHandler handler)
         {
-            IConnectionPoint temp_ConnectionPoint;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             int temp_Cookie;
             System.Threading.Monitor.Enter(this);
@@ -554,12 +543,11 @@ namespace STRAINBUSTERNETLib
                 {
                     this.Init();
                 }
-                temp_ConnectionPoint = this.m_ConnectionPoint;
                 temp_aEventSinkHelper = new _DStrainbusterNetEvents_SinkHelper();
                 // The cookie starts at 0 only so the variable is assigned; the value Advise writes
                 // out replaces it.
                 temp_Cookie = 0;
-                temp_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
+                this.m_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
                 temp_aEventSinkHelper.m_dwCookie = temp_Cookie;
                 // The handler is stored in the plural NewLogValues field, which only
                 // remove_NewLogValues compares.
@@ -629,7 +617,6 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void add_NewTripStatus(_DStrainbusterNetEvents_NewTripStatusEventHandler handler)
         {
-            IConnectionPoint temp_ConnectionPoint;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             int temp_Cookie;
             System.Threading.Monitor.Enter(this);
@@ -641,12 +628,11 @@ namespace STRAINBUSTERNETLib
                 }
                 // Inside the lock this local always equals the field; the field cannot change
                 // before Advise runs.
-                temp_ConnectionPoint = this.m_ConnectionPoint;
                 temp_aEventSinkHelper = new _DStrainbusterNetEvents_SinkHelper();
                 temp_Cookie = 0;
                 // The helper itself is passed as the sink, so the control delivers its events to
                 // this helper.
-                temp_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
+                this.m_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
                 temp_aEventSinkHelper.m_dwCookie = temp_Cookie;
                 // The trip status handler is attached to the helper that now owns the cookie.
                 temp_aEventSinkHelper.m_NewTripStatusDelegate = handler;
@@ -714,7 +700,6 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void add_NewDatashareAddressRange(_DStrainbusterNetEvents_NewDatashareAddressRangeEventHandler handler)
         {
-            IConnectionPoint temp_ConnectionPoint;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             int temp_Cookie;
             System.Threading.Monitor.Enter(this);
@@ -724,10 +709,9 @@ namespace STRAINBUSTERNETLib
                 {
                     this.Init();
                 }
-                temp_ConnectionPoint = this.m_ConnectionPoint;
                 temp_aEventSinkHelper = new _DStrainbusterNetEvents_SinkHelper();
                 temp_Cookie = 0;
-                temp_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
+                this.m_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
                 temp_aEventSinkHelper.m_dwCookie = temp_Cookie;
                 // The address range handler is stored on this helper only; no other helper refers
                 // to it.
@@ -797,7 +781,6 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void add_BusLoad(_DStrainbusterNetEvents_BusLoadEventHandler handler)
         {
-            IConnectionPoint temp_ConnectionPoint;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             int temp_Cookie;
             // The lock is entered before the try, so the finally block runs only once the lock has
@@ -809,10 +792,9 @@ namespace STRAINBUSTERNETLib
                 {
                     this.Init();
                 }
-                temp_ConnectionPoint = this.m_ConnectionPoint;
                 temp_aEventSinkHelper = new _DStrainbusterNetEvents_SinkHelper();
                 temp_Cookie = 0;
-                temp_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
+                this.m_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
                 temp_aEventSinkHelper.m_dwCookie = temp_Cookie;
                 // Bus load handlers live in their own field, separate from BusOverload.
                 temp_aEventSinkHelper.m_BusLoadDelegate = handler;
@@ -881,7 +863,6 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void add_BusOverload(_DStrainbusterNetEvents_BusOverloadEventHandler handler)
         {
-            IConnectionPoint temp_ConnectionPoint;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             int temp_Cookie;
             System.Threading.Monitor.Enter(this);
@@ -891,10 +872,9 @@ namespace STRAINBUSTERNETLib
                 {
                     this.Init();
                 }
-                temp_ConnectionPoint = this.m_ConnectionPoint;
                 temp_aEventSinkHelper = new _DStrainbusterNetEvents_SinkHelper();
                 temp_Cookie = 0;
-                temp_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
+                this.m_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
                 temp_aEventSinkHelper.m_dwCookie = temp_Cookie;
                 // Only the BusOverload field is set, so only remove_BusOverload can later find
                 // this helper.
@@ -962,7 +942,6 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void add_NewLogValuesDN(_DStrainbusterNetEvents_NewLogValuesDNEventHandler handler)
         {
-            IConnectionPoint temp_ConnectionPoint;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             int temp_Cookie;
             System.Threading.Monitor.Enter(this);
@@ -972,10 +951,9 @@ namespace STRAINBUSTERNETLib
                 {
                     this.Init();
                 }
-                temp_ConnectionPoint = this.m_ConnectionPoint;
                 temp_aEventSinkHelper = new _DStrainbusterNetEvents_SinkHelper();
                 temp_Cookie = 0;
-                temp_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
+                this.m_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
                 temp_aEventSinkHelper.m_dwCookie = temp_Cookie;
                 // The handler goes into the NewLogValuesDN field; the other log-value fields on
                 // this helper stay null.
@@ -1042,7 +1020,6 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void add_CommStatusChangesEx(_DStrainbusterNetEvents_CommStatusChangesExEventHandler handler)
         {
-            IConnectionPoint temp_ConnectionPoint;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             int temp_Cookie;
             System.Threading.Monitor.Enter(this);
@@ -1052,10 +1029,9 @@ namespace STRAINBUSTERNETLib
                 {
                     this.Init();
                 }
-                temp_ConnectionPoint = this.m_ConnectionPoint;
                 temp_aEventSinkHelper = new _DStrainbusterNetEvents_SinkHelper();
                 temp_Cookie = 0;
-                temp_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
+                this.m_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
                 temp_aEventSinkHelper.m_dwCookie = temp_Cookie;
                 // Only the Ex field is filled, so remove_CommStatusChanges never matches this
                 // helper.
@@ -1122,7 +1098,6 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void add_BalanceComplete(_DStrainbusterNetEvents_BalanceCompleteEventHandler handler)
         {
-            IConnectionPoint temp_ConnectionPoint;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             int temp_Cookie;
             System.Threading.Monitor.Enter(this);
@@ -1132,10 +1107,9 @@ namespace STRAINBUSTERNETLib
                 {
                     this.Init();
                 }
-                temp_ConnectionPoint = this.m_ConnectionPoint;
                 temp_aEventSinkHelper = new _DStrainbusterNetEvents_SinkHelper();
                 temp_Cookie = 0;
-                temp_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
+                this.m_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
                 temp_aEventSinkHelper.m_dwCookie = temp_Cookie;
                 // The BalanceComplete field is set, which is distinct from the BalanceChanged
                 // field used for the other balance event.
@@ -1201,7 +1175,6 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void add_MeasurementComplete(_DStrainbusterNetEvents_MeasurementCompleteEventHandler handler)
         {
-            IConnectionPoint temp_ConnectionPoint;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             int temp_Cookie;
             System.Threading.Monitor.Enter(this);
@@ -1211,10 +1184,9 @@ namespace STRAINBUSTERNETLib
                 {
                     this.Init();
                 }
-                temp_ConnectionPoint = this.m_ConnectionPoint;
                 temp_aEventSinkHelper = new _DStrainbusterNetEvents_SinkHelper();
                 temp_Cookie = 0;
-                temp_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
+                this.m_ConnectionPoint.Advise(temp_aEventSinkHelper, out temp_Cookie);
                 temp_aEventSinkHelper.m_dwCookie = temp_Cookie;
                 // The measurement handler is attached to the helper only after its cookie is
                 // stored.
