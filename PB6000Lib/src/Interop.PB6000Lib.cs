@@ -127,19 +127,19 @@ namespace PB6000Lib
             }
         }
         
-        public void NewDatalogValues(short nrCols, object timestamps, object values, object oUnitsOfMeasure)
+        public void NewDatalogValues(short nValues, object Channels, object Values, object msecTimeStamps)
         {
             if ((this.m_NewDatalogValuesDelegate != null))
             {
-                this.m_NewDatalogValuesDelegate(nrCols, timestamps, values, oUnitsOfMeasure);
+                this.m_NewDatalogValuesDelegate(nValues, Channels, Values, msecTimeStamps);
             }
         }
         
-        public void NewDatalogValuesDN(short nrCols, object timestamps, object values, object oUnitsOfMeasure)
+        public void NewDatalogValuesDN(short nValues, object Channels, object Values, object msecTimeStamps)
         {
             if ((this.m_NewDatalogValuesDNDelegate != null))
             {
-                this.m_NewDatalogValuesDNDelegate(nrCols, timestamps, values, oUnitsOfMeasure);
+                this.m_NewDatalogValuesDNDelegate(nValues, Channels, Values, msecTimeStamps);
             }
         }
         

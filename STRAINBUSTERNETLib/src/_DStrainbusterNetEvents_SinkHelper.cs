@@ -37,11 +37,11 @@ namespace STRAINBUSTERNETLib
         
         public int m_dwCookie;
         
-        public void CommStatusChanges(short status)
+        public void CommStatusChanges(short Status)
         {
             if ((this.m_CommStatusChangesDelegate != null))
             {
-                this.m_CommStatusChangesDelegate(status);
+                this.m_CommStatusChangesDelegate(Status);
             }
         }
         
@@ -61,51 +61,51 @@ namespace STRAINBUSTERNETLib
             }
         }
         
-        public void BalanceChanged(short address, short channel, short status, float value)
+        public void BalanceChanged(short Port, short Address, short Channel, float Value)
         {
             if ((this.m_BalanceChangedDelegate != null))
             {
-                this.m_BalanceChangedDelegate(address, channel, status, value);
+                this.m_BalanceChangedDelegate(Port, Address, Channel, Value);
             }
         }
         
-        public void NewLogValue(short address, short channel, short index, float value, decimal timestamp, byte flags)
+        public void NewLogValue(short Port, short Address, short Channel, float Value, decimal msecTimeStamp, byte Quality)
         {
             if ((this.m_NewLogValueDelegate != null))
             {
-                this.m_NewLogValueDelegate(address, channel, index, value, timestamp, flags);
+                this.m_NewLogValueDelegate(Port, Address, Channel, Value, msecTimeStamp, Quality);
             }
         }
         
-        public void NewLogValues(int count, object addresses, object channels, object indices, object values, object timestamps, object flags)
+        public void NewLogValues(int nValues, object Ports, object Addresses, object Channels, object Values, object msecTimeStamps, object Qualities)
         {
             if ((this.m_NewLogValuesDelegate != null))
             {
-                this.m_NewLogValuesDelegate(count, addresses, channels, indices, values, timestamps, flags);
+                this.m_NewLogValuesDelegate(nValues, Ports, Addresses, Channels, Values, msecTimeStamps, Qualities);
             }
         }
         
-        public void NewTripStatus(short address, short channel, short trip, short status, bool active, decimal timestamp)
+        public void NewTripStatus(short Port, short Address, short Channel, short TripNumber, bool TripActive, decimal msecTimeStamp)
         {
             if ((this.m_NewTripStatusDelegate != null))
             {
-                this.m_NewTripStatusDelegate(address, channel, trip, status, active, timestamp);
+                this.m_NewTripStatusDelegate(Port, Address, Channel, TripNumber, TripActive, msecTimeStamp);
             }
         }
         
-        public void NewDatashareAddressRange(int firstAddress, int lastAddress)
+        public void NewDatashareAddressRange(int nFirstID, int nLastID)
         {
             if ((this.m_NewDatashareAddressRangeDelegate != null))
             {
-                this.m_NewDatashareAddressRangeDelegate(firstAddress, lastAddress);
+                this.m_NewDatashareAddressRangeDelegate(nFirstID, nLastID);
             }
         }
         
-        public void BusLoad(float load)
+        public void BusLoad(float Percentage)
         {
             if ((this.m_BusLoadDelegate != null))
             {
-                this.m_BusLoadDelegate(load);
+                this.m_BusLoadDelegate(Percentage);
             }
         }
         
@@ -117,35 +117,35 @@ namespace STRAINBUSTERNETLib
             }
         }
         
-        public void NewLogValuesDN(object values)
+        public void NewLogValuesDN(object ValueData)
         {
             if ((this.m_NewLogValuesDNDelegate != null))
             {
-                this.m_NewLogValuesDNDelegate(values);
+                this.m_NewLogValuesDNDelegate(ValueData);
             }
         }
         
-        public void CommStatusChangesEx(short status, int code, object info1, object info2, object info3)
+        public void CommStatusChangesEx(short Status, int nModuleCount, object Ports, object Addresses, object ModuleStatus)
         {
             if ((this.m_CommStatusChangesExDelegate != null))
             {
-                this.m_CommStatusChangesExDelegate(status, code, info1, info2, info3);
+                this.m_CommStatusChangesExDelegate(Status, nModuleCount, Ports, Addresses, ModuleStatus);
             }
         }
         
-        public void BalanceComplete(bool success)
+        public void BalanceComplete(bool Success)
         {
             if ((this.m_BalanceCompleteDelegate != null))
             {
-                this.m_BalanceCompleteDelegate(success);
+                this.m_BalanceCompleteDelegate(Success);
             }
         }
         
-        public void MeasurementComplete(bool success)
+        public void MeasurementComplete(bool Success)
         {
             if ((this.m_MeasurementCompleteDelegate != null))
             {
-                this.m_MeasurementCompleteDelegate(success);
+                this.m_MeasurementCompleteDelegate(Success);
             }
         }
         
