@@ -26,7 +26,7 @@ namespace CA3460NETLib {
             // Guid(byte[]) throws ArgumentException unless the array holds exactly sixteen bytes,
             // and changing any of them selects a different connection point, so the bytes must
             // match the COM object's events interface.
-            System.Guid tmp = new System.Guid(new byte[] {
+            System.Guid tmpGUID = new System.Guid(new byte[] {
                         89,
                         195,
                         42,
@@ -44,8 +44,8 @@ namespace CA3460NETLib {
                         32,
                         6});
             // FindConnectionPoint takes the identifier by reference, which is why it is held in
-            // the local tmp; the connection point comes back through pCP.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
+            // the local tmpGUID; the connection point comes back through pCP.
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out pCP);
             // From here on, every add_ and remove_ method uses this one connection point for
             // Advise and Unadvise.
             m_ConnectionPoint = pCP;

@@ -320,10 +320,10 @@ namespace PB6000Lib
             IConnectionPoint ppCP = null;
             // The 16 bytes form the interface identifier of the event interface whose connection
             // point is requested; the Guid(byte[]) constructor reads them in its own byte order.
-            Guid gUID = new Guid(new byte[] { 0xe4, 0x3f, 0xbd, 0x81, 0x7b, 0x59, 0xd4, 0x11, 0x8a, 0xf7, 0, 160, 0x24, 0x33, 0x8a, 0xbc });
+            Guid tmpGUID = new Guid(new byte[] { 0xe4, 0x3f, 0xbd, 0x81, 0x7b, 0x59, 0xd4, 0x11, 0x8a, 0xf7, 0, 160, 0x24, 0x33, 0x8a, 0xbc });
             // If the container has no connection point for this identifier, the COM call fails and
             // the exception leaves Init before either field is assigned.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref gUID, out ppCP);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out ppCP);
             this.m_ConnectionPoint = ppCP;
             // The list is created together with the connection point, so any non-null list always
             // belongs to the current connection point.

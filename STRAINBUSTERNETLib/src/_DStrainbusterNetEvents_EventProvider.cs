@@ -37,9 +37,9 @@ namespace STRAINBUSTERNETLib
         
         /// <summary>
         /// Connects lazily: it looks up the connection point for the event interface identified by
-        /// g and starts an empty helper list. It is reached only from the add methods, inside the
-        /// lock, when the connection point is null. So it never overwrites a live connection or a
-        /// list that still holds advised helpers.
+        /// tmpGUID and starts an empty helper list. It is reached only from the add methods, inside
+        /// the lock, when the connection point is null. So it never overwrites a live connection or
+        /// a list that still holds advised helpers.
         /// </summary>
         private void Init()
         {
@@ -48,7 +48,7 @@ namespace STRAINBUSTERNETLib
             // constructor. That constructor reads the first eight bytes as the little-endian
             // Data1, Data2 and Data3 fields. The id must match what the control's container
             // exposes, or the lookup fails.
-            System.Guid g = new System.Guid(new byte[] {
+            System.Guid tmpGUID = new System.Guid(new byte[] {
                         212,
                         16,
                         210,
@@ -68,7 +68,7 @@ namespace STRAINBUSTERNETLib
             // The ComTypes declaration turns a failure result into an exception, so an id the
             // container does not know throws here. Neither field has been assigned at that point,
             // which leaves the provider unconnected, and a later add tries the lookup again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out pCP);
             // Storing the connection point here is what lets later add calls skip Init.
             this.m_ConnectionPoint = pCP;
             // A fresh list is made for each connection. Any earlier list was already set to null
@@ -128,7 +128,7 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void remove_CommStatusChanges(_DStrainbusterNetEvents_CommStatusChangesEventHandler handler)
         {
-            int temp_ArrayCookie;
+            int temp_ArrayIndex;
             int temp_ArrayCount;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             System.Threading.Monitor.Enter(this);
@@ -141,14 +141,14 @@ namespace STRAINBUSTERNETLib
                     // The count is read once, before the loop. That is enough because the loop
                     // ends right after its single RemoveAt, before any shifted index is read.
                     temp_ArrayCount = this.m_aEventSinkHelpers.Count;
-                    temp_ArrayCookie = 0;
+                    temp_ArrayIndex = 0;
                     for (
-                    ; (temp_ArrayCookie < temp_ArrayCount); 
-                    temp_ArrayCookie = (temp_ArrayCookie + 1))
+                    ; (temp_ArrayIndex < temp_ArrayCount); 
+                    temp_ArrayIndex = (temp_ArrayIndex + 1))
                     {
                         // The list only ever holds sink helpers put there by the add methods, so
                         // this cast holds.
-                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayCookie]));
+                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayIndex]));
                         // Helpers made for other events have this field null and are skipped.
                         // Delegate equality compares the target object and the method, so a new
                         // delegate built from the same method on the same object still matches.
@@ -158,7 +158,7 @@ namespace STRAINBUSTERNETLib
                             // The helper leaves the list before Unadvise is called. If Unadvise
                             // throws, the helper is already gone from the list, and the exception
                             // reaches the caller after the lock is released.
-                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayIndex);
                             this.m_ConnectionPoint.Unadvise(temp_aEventSinkHelper.m_dwCookie);
                             // The count was taken before the removal. Example: with three helpers
                             // the count is 3, two helpers remain advised, the connection point
@@ -231,7 +231,7 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void remove_BusScanComplete(_DStrainbusterNetEvents_BusScanCompleteEventHandler handler)
         {
-            int temp_ArrayCookie;
+            int temp_ArrayIndex;
             int temp_ArrayCount;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             System.Threading.Monitor.Enter(this);
@@ -241,18 +241,18 @@ namespace STRAINBUSTERNETLib
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     temp_ArrayCount = this.m_aEventSinkHelpers.Count;
-                    temp_ArrayCookie = 0;
+                    temp_ArrayIndex = 0;
                     for (
-                    ; (temp_ArrayCookie < temp_ArrayCount); 
-                    temp_ArrayCookie = (temp_ArrayCookie + 1))
+                    ; (temp_ArrayIndex < temp_ArrayCount); 
+                    temp_ArrayIndex = (temp_ArrayIndex + 1))
                     {
-                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayCookie]));
+                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayIndex]));
                         // Only the BusScanComplete field is compared, so a handler attached
                         // through a different event is never matched here.
                         if (((temp_aEventSinkHelper.m_BusScanCompleteDelegate != null) 
                                     && temp_aEventSinkHelper.m_BusScanCompleteDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayIndex);
                             this.m_ConnectionPoint.Unadvise(temp_aEventSinkHelper.m_dwCookie);
                             if ((temp_ArrayCount > 1))
                             {
@@ -315,7 +315,7 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void remove_NewMeasValues(_DStrainbusterNetEvents_NewMeasValuesEventHandler handler)
         {
-            int temp_ArrayCookie;
+            int temp_ArrayIndex;
             int temp_ArrayCount;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             System.Threading.Monitor.Enter(this);
@@ -327,18 +327,18 @@ namespace STRAINBUSTERNETLib
                     // Advise threw. The count is then 0, the loop body never runs, and the
                     // connection point is kept for the next add.
                     temp_ArrayCount = this.m_aEventSinkHelpers.Count;
-                    temp_ArrayCookie = 0;
+                    temp_ArrayIndex = 0;
                     for (
-                    ; (temp_ArrayCookie < temp_ArrayCount); 
-                    temp_ArrayCookie = (temp_ArrayCookie + 1))
+                    ; (temp_ArrayIndex < temp_ArrayCount); 
+                    temp_ArrayIndex = (temp_ArrayIndex + 1))
                     {
-                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayCookie]));
+                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayIndex]));
                         // A helper holding a NewMeasValues handler always has every other event
                         // field null, so at most this one comparison can succeed for it.
                         if (((temp_aEventSinkHelper.m_NewMeasValuesDelegate != null) 
                                     && temp_aEventSinkHelper.m_NewMeasValuesDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayIndex);
                             this.m_ConnectionPoint.Unadvise(temp_aEventSinkHelper.m_dwCookie);
                             // Breaking here limits each call to a single removal, like removing
                             // one subscription from an ordinary .NET event.
@@ -403,7 +403,7 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void remove_BalanceChanged(_DStrainbusterNetEvents_BalanceChangedEventHandler handler)
         {
-            int temp_ArrayCookie;
+            int temp_ArrayIndex;
             int temp_ArrayCount;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             System.Threading.Monitor.Enter(this);
@@ -412,18 +412,18 @@ namespace STRAINBUSTERNETLib
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     temp_ArrayCount = this.m_aEventSinkHelpers.Count;
-                    temp_ArrayCookie = 0;
+                    temp_ArrayIndex = 0;
                     for (
-                    ; (temp_ArrayCookie < temp_ArrayCount); 
-                    temp_ArrayCookie = (temp_ArrayCookie + 1))
+                    ; (temp_ArrayIndex < temp_ArrayCount); 
+                    temp_ArrayIndex = (temp_ArrayIndex + 1))
                     {
-                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayCookie]));
+                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayIndex]));
                         // The null check runs first so that Equals is never called on a missing
                         // delegate.
                         if (((temp_aEventSinkHelper.m_BalanceChangedDelegate != null) 
                                     && temp_aEventSinkHelper.m_BalanceChangedDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayIndex);
                             this.m_ConnectionPoint.Unadvise(temp_aEventSinkHelper.m_dwCookie);
                             // Example with a single helper: the count is 1, this test fails, and
                             // the method goes on to release the connection point and clear both
@@ -484,7 +484,7 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void remove_NewLogValue(_DStrainbusterNetEvents_NewLogValueEventHandler handler)
         {
-            int temp_ArrayCookie;
+            int temp_ArrayIndex;
             int temp_ArrayCount;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             System.Threading.Monitor.Enter(this);
@@ -493,18 +493,18 @@ namespace STRAINBUSTERNETLib
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     temp_ArrayCount = this.m_aEventSinkHelpers.Count;
-                    temp_ArrayCookie = 0;
+                    temp_ArrayIndex = 0;
                     for (
-                    ; (temp_ArrayCookie < temp_ArrayCount); 
-                    temp_ArrayCookie = (temp_ArrayCookie + 1))
+                    ; (temp_ArrayIndex < temp_ArrayCount); 
+                    temp_ArrayIndex = (temp_ArrayIndex + 1))
                     {
-                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayCookie]));
+                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayIndex]));
                         // Comparing only the NewLogValue field keeps this method from removing a
                         // subscription made for a similarly named event.
                         if (((temp_aEventSinkHelper.m_NewLogValueDelegate != null) 
                                     && temp_aEventSinkHelper.m_NewLogValueDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayIndex);
                             this.m_ConnectionPoint.Unadvise(temp_aEventSinkHelper.m_dwCookie);
                             // More than one helper existed before the removal, so others are still
                             // advised and the method ends without touching the connection point.
@@ -566,7 +566,7 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void remove_NewLogValues(_DStrainbusterNetEvents_NewLogValuesEventHandler handler)
         {
-            int temp_ArrayCookie;
+            int temp_ArrayIndex;
             int temp_ArrayCount;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             System.Threading.Monitor.Enter(this);
@@ -575,19 +575,19 @@ namespace STRAINBUSTERNETLib
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     temp_ArrayCount = this.m_aEventSinkHelpers.Count;
-                    temp_ArrayCookie = 0;
+                    temp_ArrayIndex = 0;
                     for (
-                    ; (temp_ArrayCookie < temp_ArrayCount); 
-                    temp_ArrayCookie = (temp_ArrayCookie + 1))
+                    ; (temp_ArrayIndex < temp_ArrayCount); 
+                    temp_ArrayIndex = (temp_ArrayIndex + 1))
                     {
-                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayCookie]));
+                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayIndex]));
                         if (((temp_aEventSinkHelper.m_NewLogValuesDelegate != null) 
                                     && temp_aEventSinkHelper.m_NewLogValuesDelegate.Equals(handler)))
                         {
                             // RemoveAt shifts later helpers down by one index. Because the loop
                             // stops right after, no helper is skipped and no index runs past the
                             // end.
-                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayIndex);
                             this.m_ConnectionPoint.Unadvise(temp_aEventSinkHelper.m_dwCookie);
                             if ((temp_ArrayCount > 1))
                             {
@@ -650,7 +650,7 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void remove_NewTripStatus(_DStrainbusterNetEvents_NewTripStatusEventHandler handler)
         {
-            int temp_ArrayCookie;
+            int temp_ArrayIndex;
             int temp_ArrayCount;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             System.Threading.Monitor.Enter(this);
@@ -659,18 +659,18 @@ namespace STRAINBUSTERNETLib
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     temp_ArrayCount = this.m_aEventSinkHelpers.Count;
-                    temp_ArrayCookie = 0;
+                    temp_ArrayIndex = 0;
                     for (
-                    ; (temp_ArrayCookie < temp_ArrayCount); 
-                    temp_ArrayCookie = (temp_ArrayCookie + 1))
+                    ; (temp_ArrayIndex < temp_ArrayCount); 
+                    temp_ArrayIndex = (temp_ArrayIndex + 1))
                     {
-                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayCookie]));
+                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayIndex]));
                         // Helpers whose NewTripStatus field is null belong to other events and are
                         // passed over.
                         if (((temp_aEventSinkHelper.m_NewTripStatusDelegate != null) 
                                     && temp_aEventSinkHelper.m_NewTripStatusDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayIndex);
                             // The cookie stored at subscription time is handed back, so the
                             // control drops exactly that sink and leaves all others connected.
                             this.m_ConnectionPoint.Unadvise(temp_aEventSinkHelper.m_dwCookie);
@@ -731,7 +731,7 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void remove_NewDatashareAddressRange(_DStrainbusterNetEvents_NewDatashareAddressRangeEventHandler handler)
         {
-            int temp_ArrayCookie;
+            int temp_ArrayIndex;
             int temp_ArrayCount;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             System.Threading.Monitor.Enter(this);
@@ -740,18 +740,18 @@ namespace STRAINBUSTERNETLib
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     temp_ArrayCount = this.m_aEventSinkHelpers.Count;
-                    temp_ArrayCookie = 0;
+                    temp_ArrayIndex = 0;
                     for (
-                    ; (temp_ArrayCookie < temp_ArrayCount); 
-                    temp_ArrayCookie = (temp_ArrayCookie + 1))
+                    ; (temp_ArrayIndex < temp_ArrayCount); 
+                    temp_ArrayIndex = (temp_ArrayIndex + 1))
                     {
-                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayCookie]));
+                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayIndex]));
                         // Equality means the same target and the same method; two different
                         // objects whose handlers use the same method do not match each other.
                         if (((temp_aEventSinkHelper.m_NewDatashareAddressRangeDelegate != null) 
                                     && temp_aEventSinkHelper.m_NewDatashareAddressRangeDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayIndex);
                             // After Unadvise the control no longer calls this helper, and the
                             // helper is no longer referenced from the list.
                             this.m_ConnectionPoint.Unadvise(temp_aEventSinkHelper.m_dwCookie);
@@ -813,7 +813,7 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void remove_BusLoad(_DStrainbusterNetEvents_BusLoadEventHandler handler)
         {
-            int temp_ArrayCookie;
+            int temp_ArrayIndex;
             int temp_ArrayCount;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             System.Threading.Monitor.Enter(this);
@@ -822,18 +822,18 @@ namespace STRAINBUSTERNETLib
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     temp_ArrayCount = this.m_aEventSinkHelpers.Count;
-                    temp_ArrayCookie = 0;
+                    temp_ArrayIndex = 0;
                     for (
-                    ; (temp_ArrayCookie < temp_ArrayCount); 
-                    temp_ArrayCookie = (temp_ArrayCookie + 1))
+                    ; (temp_ArrayIndex < temp_ArrayCount); 
+                    temp_ArrayIndex = (temp_ArrayIndex + 1))
                     {
-                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayCookie]));
+                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayIndex]));
                         // A BusOverload helper has this field null and is skipped, even when it
                         // wraps the same method.
                         if (((temp_aEventSinkHelper.m_BusLoadDelegate != null) 
                                     && temp_aEventSinkHelper.m_BusLoadDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayIndex);
                             // The bus load sink is disconnected using the cookie recorded when it
                             // was advised.
                             this.m_ConnectionPoint.Unadvise(temp_aEventSinkHelper.m_dwCookie);
@@ -893,7 +893,7 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void remove_BusOverload(_DStrainbusterNetEvents_BusOverloadEventHandler handler)
         {
-            int temp_ArrayCookie;
+            int temp_ArrayIndex;
             int temp_ArrayCount;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             System.Threading.Monitor.Enter(this);
@@ -902,18 +902,18 @@ namespace STRAINBUSTERNETLib
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     temp_ArrayCount = this.m_aEventSinkHelpers.Count;
-                    temp_ArrayCookie = 0;
+                    temp_ArrayIndex = 0;
                     for (
-                    ; (temp_ArrayCookie < temp_ArrayCount); 
-                    temp_ArrayCookie = (temp_ArrayCookie + 1))
+                    ; (temp_ArrayIndex < temp_ArrayCount); 
+                    temp_ArrayIndex = (temp_ArrayIndex + 1))
                     {
-                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayCookie]));
+                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayIndex]));
                         // The overload handler match is made on this field alone; fields of other
                         // events are ignored.
                         if (((temp_aEventSinkHelper.m_BusOverloadDelegate != null) 
                                     && temp_aEventSinkHelper.m_BusOverloadDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayIndex);
                             this.m_ConnectionPoint.Unadvise(temp_aEventSinkHelper.m_dwCookie);
                             if ((temp_ArrayCount > 1))
                             {
@@ -972,7 +972,7 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void remove_NewLogValuesDN(_DStrainbusterNetEvents_NewLogValuesDNEventHandler handler)
         {
-            int temp_ArrayCookie;
+            int temp_ArrayIndex;
             int temp_ArrayCount;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             System.Threading.Monitor.Enter(this);
@@ -981,16 +981,16 @@ namespace STRAINBUSTERNETLib
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     temp_ArrayCount = this.m_aEventSinkHelpers.Count;
-                    temp_ArrayCookie = 0;
+                    temp_ArrayIndex = 0;
                     for (
-                    ; (temp_ArrayCookie < temp_ArrayCount); 
-                    temp_ArrayCookie = (temp_ArrayCookie + 1))
+                    ; (temp_ArrayIndex < temp_ArrayCount); 
+                    temp_ArrayIndex = (temp_ArrayIndex + 1))
                     {
-                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayCookie]));
+                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayIndex]));
                         if (((temp_aEventSinkHelper.m_NewLogValuesDNDelegate != null) 
                                     && temp_aEventSinkHelper.m_NewLogValuesDNDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayIndex);
                             // Unadvise runs after the helper has already been taken out of the
                             // list.
                             this.m_ConnectionPoint.Unadvise(temp_aEventSinkHelper.m_dwCookie);
@@ -1050,7 +1050,7 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void remove_CommStatusChangesEx(_DStrainbusterNetEvents_CommStatusChangesExEventHandler handler)
         {
-            int temp_ArrayCookie;
+            int temp_ArrayIndex;
             int temp_ArrayCount;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             System.Threading.Monitor.Enter(this);
@@ -1059,18 +1059,18 @@ namespace STRAINBUSTERNETLib
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     temp_ArrayCount = this.m_aEventSinkHelpers.Count;
-                    temp_ArrayCookie = 0;
+                    temp_ArrayIndex = 0;
                     for (
-                    ; (temp_ArrayCookie < temp_ArrayCount); 
-                    temp_ArrayCookie = (temp_ArrayCookie + 1))
+                    ; (temp_ArrayIndex < temp_ArrayCount); 
+                    temp_ArrayIndex = (temp_ArrayIndex + 1))
                     {
-                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayCookie]));
+                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayIndex]));
                         // The null test first rules out helpers made for any event other than
                         // CommStatusChangesEx.
                         if (((temp_aEventSinkHelper.m_CommStatusChangesExDelegate != null) 
                                     && temp_aEventSinkHelper.m_CommStatusChangesExDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayIndex);
                             this.m_ConnectionPoint.Unadvise(temp_aEventSinkHelper.m_dwCookie);
                             if ((temp_ArrayCount > 1))
                             {
@@ -1128,7 +1128,7 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void remove_BalanceComplete(_DStrainbusterNetEvents_BalanceCompleteEventHandler handler)
         {
-            int temp_ArrayCookie;
+            int temp_ArrayIndex;
             int temp_ArrayCount;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             System.Threading.Monitor.Enter(this);
@@ -1137,17 +1137,17 @@ namespace STRAINBUSTERNETLib
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     temp_ArrayCount = this.m_aEventSinkHelpers.Count;
-                    temp_ArrayCookie = 0;
+                    temp_ArrayIndex = 0;
                     for (
-                    ; (temp_ArrayCookie < temp_ArrayCount); 
-                    temp_ArrayCookie = (temp_ArrayCookie + 1))
+                    ; (temp_ArrayIndex < temp_ArrayCount); 
+                    temp_ArrayIndex = (temp_ArrayIndex + 1))
                     {
-                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayCookie]));
+                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayIndex]));
                         // Only the BalanceComplete field decides the match for each helper.
                         if (((temp_aEventSinkHelper.m_BalanceCompleteDelegate != null) 
                                     && temp_aEventSinkHelper.m_BalanceCompleteDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayIndex);
                             this.m_ConnectionPoint.Unadvise(temp_aEventSinkHelper.m_dwCookie);
                             if ((temp_ArrayCount > 1))
                             {
@@ -1205,7 +1205,7 @@ namespace STRAINBUSTERNETLib
         /// </summary>
         public void remove_MeasurementComplete(_DStrainbusterNetEvents_MeasurementCompleteEventHandler handler)
         {
-            int temp_ArrayCookie;
+            int temp_ArrayIndex;
             int temp_ArrayCount;
             _DStrainbusterNetEvents_SinkHelper temp_aEventSinkHelper;
             System.Threading.Monitor.Enter(this);
@@ -1214,18 +1214,18 @@ namespace STRAINBUSTERNETLib
                 if ((this.m_aEventSinkHelpers != null))
                 {
                     temp_ArrayCount = this.m_aEventSinkHelpers.Count;
-                    temp_ArrayCookie = 0;
+                    temp_ArrayIndex = 0;
                     for (
-                    ; (temp_ArrayCookie < temp_ArrayCount); 
-                    temp_ArrayCookie = (temp_ArrayCookie + 1))
+                    ; (temp_ArrayIndex < temp_ArrayCount); 
+                    temp_ArrayIndex = (temp_ArrayIndex + 1))
                     {
-                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayCookie]));
+                        temp_aEventSinkHelper = ((_DStrainbusterNetEvents_SinkHelper)(this.m_aEventSinkHelpers[temp_ArrayIndex]));
                         // Helpers of other events have a null MeasurementComplete field and are
                         // skipped.
                         if (((temp_aEventSinkHelper.m_MeasurementCompleteDelegate != null) 
                                     && temp_aEventSinkHelper.m_MeasurementCompleteDelegate.Equals(handler)))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(temp_ArrayIndex);
                             this.m_ConnectionPoint.Unadvise(temp_aEventSinkHelper.m_dwCookie);
                             if ((temp_ArrayCount > 1))
                             {
