@@ -611,9 +611,8 @@ namespace STRAINBUSTERNETLib
         }
         
         /// <summary>
-        /// Subscribes a NewTripStatus handler. The connection point is read into a local after the
-        /// null check and inside the lock, so Advise uses the same connection point that Init just
-        /// stored.
+        /// Subscribes a NewTripStatus handler. Advise runs after the null check and inside the lock,
+        /// so it uses the same connection point that Init just stored.
         /// </summary>
         public void add_NewTripStatus(_DStrainbusterNetEvents_NewTripStatusEventHandler handler)
         {
@@ -626,8 +625,6 @@ namespace STRAINBUSTERNETLib
                 {
                     this.Init();
                 }
-                // Inside the lock this local always equals the field; the field cannot change
-                // before Advise runs.
                 temp_aEventSinkHelper = new _DStrainbusterNetEvents_SinkHelper();
                 temp_Cookie = 0;
                 // The helper itself is passed as the sink, so the control delivers its events to
